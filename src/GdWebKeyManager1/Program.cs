@@ -1,0 +1,157 @@
+using System;
+using System.Windows.Forms;
+using Newtone.NR;
+using Microsoft.Win32;  //RegistryKey class is in this namespace
+using App.Strings;
+
+namespace Activation
+{
+
+	static partial class AppStartup 
+	{
+
+	  public static string ProductId = "";
+	  public static string InstallPath = "";
+	  public static string RegistryKeyPath = "";
+	  public static string ProtectionSecret = StringTable.DecodeTextAt9448Len110();
+
+    /// <summary>
+    /// メインエントリポイント
+    /// </summary>
+		[STAThread]
+		static int Main(string[] args) 
+		 {
+		  WindowHandle owner = null;  //HWND value of main form window
+
+      if (args.Length < 1)
+      {
+        MessageBox.Show(StringTable.DecodeTextAt888Len32(),
+          StringTable.DecodeTextAt116Len6(), 
+          MessageBoxButtons.OK, 
+          MessageBoxIcon.Error);
+        return -1;
+      }
+      ProductId = args[0];
+      if (args.Length >= 2) owner = new WindowHandle(new IntPtr(
+          Int64.Parse(args[1])));
+      InstallPath = StringTable.DecodeTextAt4Len16();
+      if (IntPtr.Size == 8) 
+        InstallPath = InstallPath + StringTable.DecodeTextAt1120Len24();
+      InstallPath = InstallPath + StringTable.DecodeTextAt1144Len26();
+      RegistryKeyPath = InstallPath + StringTable.DecodeTextAt14196Len30();
+
+      TextLookup.ActivationHandle.EncryptionPassword 
+        = TextLookup.ApiActivationHandle.APIEncryptionPassword 
+        = StringTable.DecodeTextAt13568Len36();
+      TextLookup.ActivationHandle.EncryptionSaltString 
+        = TextLookup.ApiActivationHandle.APIEncryptionSaltString 
+        = StringTable.DecodeTextAt13158Len22();
+      TextLookup.ApiActivationHandle.APILicenseKey = "";
+      TextLookup.ApiActivationHandle.APIOverwriteModeOfExpirationDateUpdate = true;
+      TextLookup.ActivationHandle.SetProductID = TextLookup.ApiActivationHandle.APIProductID = ProductId;
+      TextLookup.ApiActivationHandle.APIProxyDataPath = "";
+      TextLookup.ApiActivationHandle.APIReleaseKey = "";
+      TextLookup.ApiActivationHandle.APIRentalPeriod = 0;
+      TextLookup.ApiActivationHandle.APITrialPeriod = 0;
+      TextLookup.ActivationHandle.UseCpuInfo = TextLookup.ApiActivationHandle.APIUseCpuInfo = true;
+      TextLookup.ActivationHandle.UseMacAddress = TextLookup.ApiActivationHandle.APIUseMacAddress = true;
+      string startKeyPath = InstallPath + ProductId;
+      TextLookup.ActivationHandle.VendorsProductStartRegistryKeyPath 
+        = TextLookup.ApiActivationHandle.APIVendorsProductStartRegistryKeyPath = startKeyPath;
+      TextLookup.ActivationHandle.WebServiceUseBasicAuthentication 
+        = TextLookup.ApiActivationHandle.APIWebServiceUseBasicAuthentication = false;
+      TextLookup.ApiActivationHandle.APIWebServiceBasicAuthenticationUserName = "";
+      TextLookup.ApiActivationHandle.APIWebServiceBasicAuthenticationPassword = "";
+      TextLookup.ActivationHandle.WebServiceCheckPassword = TextLookup.ApiActivationHandle.APIWebServiceCheckPassword 
+        = StringTable.DecodeTextAt12610Len36();
+      TextLookup.ActivationHandle.WebServiceTimeout = TextLookup.ApiActivationHandle.APIWebServiceTimeout = 60;
+      TextLookup.ActivationHandle.WebServiceURL = TextLookup.ApiActivationHandle.APIWebServiceURL 
+        = StringTable.DecodeTextAt12052Len72();
+      TextLookup.ActivationHandle.ProductIdNumberOfDigits = 11;
+      TextLookup.ActivationHandle.SerialNoNumberOfDigits = 22;
+      TextLookup.ActivationHandle.TelephoneNumber = StringTable.DecodeTextAt11192Len24();
+      LoadRegistrySettings();
+
+      Application.EnableVisualStyles();
+      Application.SetCompatibleTextRenderingDefault(false);
+      TextLookup.ApiActivationHandle.APIGetRegisteredInfoFromRegistry2();
+      if (TextLookup.ApiActivationHandle.APIErrorStatus == 174)
+        return -1;
+      
+      Form form = new ActivationForm();
+      if (owner != null) form.Show(owner);
+      Application.Run(form);
+      return 0;
+		}
+
+    /// <summary>
+    /// Registry情報を読み込む
+    /// </summary>
+    public static AppOptions LoadRegistrySettings()
+    {
+      AppOptions tmp1 = new AppOptions();
+      RegistryKey key1 = Registry.LocalMachine.OpenSubKey(
+        RegistryKeyPath, true);
+      try 
+      { 
+        if (key1 == null) return tmp1;
+        tmp1.IsEnabled = Convert.ToBoolean(key1.GetValue(
+            StringTable.DecodeTextAt7952Len14(), false));
+        tmp1.HostName = key1.GetValue(
+            StringTable.DecodeTextAt1470Len14(), string.Empty
+            ).ToString();
+        tmp1.PortNumber = Convert.ToUInt16(key1.GetValue(
+            StringTable.DecodeTextAt6020Len8(), 0
+            ));
+        byte[] tmp2 = (byte[])key1.GetValue(
+            StringTable.DecodeTextAt2504Len16(), null);
+        if (tmp2 != null)
+        {
+          tmp1.UserName = FromRegistryBytes(tmp2);
+        }
+        tmp2 = (byte[])key1.GetValue(
+            StringTable.DecodeTextAt3134Len16(), null);
+        if (tmp2 != null)
+        {
+          tmp1.Password = FromRegistryBytes(tmp2);
+        }
+        ApplyOptions(tmp1);
+      }
+      finally 
+      {
+        if (key1 != null) ((IDisposable)key1).Dispose();
+      }
+      return tmp1;
+    } //End of LoadRegistryData
+
+    /// <summary>
+    /// Registry情報を保存する
+    /// </summary>
+    public static void SaveRegistrySettings(AppOptions options)
+    {
+      RegistryKey key1 = Registry.LocalMachine.CreateSubKey(RegistryKeyPath);
+      try
+      {
+        int i1 = Convert.ToInt32(options.IsEnabled);
+        key1.SetValue(
+          StringTable.DecodeTextAt7952Len14(), i1, RegistryValueKind.DWord);
+        key1.SetValue(
+          StringTable.DecodeTextAt1470Len14(), options.HostName, RegistryValueKind.String);
+        key1.SetValue(
+          StringTable.DecodeTextAt6020Len8(), options.PortNumber, RegistryValueKind.DWord);
+        byte[] tmp1 = ToRegistryBytes(options.UserName);
+        key1.SetValue(
+          StringTable.DecodeTextAt2504Len16(), tmp1, RegistryValueKind.Binary);
+        tmp1 = ToRegistryBytes(options.Password);
+        key1.SetValue(
+          StringTable.DecodeTextAt3134Len16(), tmp1, RegistryValueKind.Binary);
+      }
+      finally 
+      {
+        if (key1 != null) ((IDisposable)key1).Dispose();
+      }
+      ApplyOptions(options);
+    } //End of SaveRegistoryData
+	} //End of Program
+
+}
