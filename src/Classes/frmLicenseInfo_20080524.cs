@@ -114,6 +114,28 @@ namespace Activation
 
 		#region Event handler functions of controls on license information dialog box.
 		//
+		// Form load time event handler function
+		//
+		private void ActivationForm_Load(object sender, EventArgs e)
+		{
+			GetRegisteredInfoFromRegistry();
+			if(!TextLookup.IsLocaleMatched)
+			{
+				this.Text						= StringTable.DecodeTextAt15836Len38();
+				groupBoxRegistration.Text		= StringTable.DecodeTextAt15874Len40();
+				buttonActivate.Text				= StringTable.DecodeTextAt15446Len16();
+				buttonRegister.Text				= StringTable.DecodeTextAt15914Len20();
+				buttonRemove.Text				= StringTable.DecodeTextAt15664Len42();
+				buttonExport.Text				= StringTable.DecodeTextAt15064Len28();
+				buttonHelp.Text					= StringTable.DecodeTextAt1448Len8();
+				btnClose.Text					= StringTable.DecodeTextAt7010Len10();
+				labelCompanyCode.Text			= StringTable.DecodeTextAt14226Len24();
+				labelSerialNo.Text				= StringTable.DecodeTextAt9658Len24();
+				labelExpire.Text				= StringTable.DecodeTextAt15770Len34();
+				checkBoxEvaluationMode.Text		= StringTable.DecodeTextAt15934Len104();
+			}
+		}
+		//
 		// Button [Activate] click time event handler function
 		//
 		private void buttonActivate_Click(object sender, EventArgs e)

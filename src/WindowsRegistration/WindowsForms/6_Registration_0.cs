@@ -27,6 +27,43 @@ namespace Activation
             ControlBridge.StartProcess(AppStartup.ProtectionSecret);
         }
 
+        private void LoginForm_Load(object sender, System.EventArgs e)
+        {
+            ControlBridge.SetTextBoxText(userIdTextBox, AppStartup.ProductId);
+            ControlBridge.SetText(passwordTextBox, ControlBridge.TrimString(TextLookup.ApiActivationHandle.APISerialNo));
+            if (!TextLookup.IsLocaleMatched)
+            {
+                ControlBridge.SetCaption(this, (string)App.Strings.StringTable.DecodeTextAt15914Len20());
+                ControlBridge.SetTitleText(titleLabel, (string)App.Strings.StringTable.DecodeTextAt16038Len80());
+                ControlBridge.SetLabelText(userIdLabel, (string)App.Strings.StringTable.DecodeTextAt14226Len24());
+                ControlBridge.SetNoteText(passwordLabel, (string)App.Strings.StringTable.DecodeTextAt9658Len24());
+                ControlBridge.SetButtonText(okButton, (string)App.Strings.StringTable.DecodeTextAt720Len4());
+                ControlBridge.SetHintText(helpButton, (string)App.Strings.StringTable.DecodeTextAt1448Len8());
+                ControlBridge.SetStatusText(closeButton, (string)App.Strings.StringTable.DecodeTextAt7010Len10());
+            }
+        }
+
+        private void OkButton_Click(object sender, System.EventArgs e)
+        {
+            TextLookup.ApiActivationHandle.APIProductID = ControlBridge.TrimValue(ControlBridge.ReadControlText(userIdTextBox));
+            TextLookup.ApiActivationHandle.APISerialNo = ControlBridge.TrimValue(ControlBridge.ReadTextOfControl(passwordTextBox));
+            string caption = ControlBridge.ReadControlCaption(this);
+            if (!TextLookup.ApiActivationHandle.APIActivateRemove())
+            {
+                ControlBridge.ShowMessageDialog(TextLookup.GetText(TextLookup.ApiActivationHandle.APIErrorStatus), caption, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
+            }
+            else if (TextLookup.IsLocaleMatched)
+            {
+                ControlBridge.ShowMessage(ControlBridge.ConcatStrings((string)App.Strings.StringTable.DecodeTextAt16118Len32(), (string)App.Strings.StringTable.DecodeTextAt196Len2(), TextLookup.ApiActivationHandle.APISerialNo), caption, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
+                ControlBridge.CloseForm(this);
+            }
+            else
+            {
+                ControlBridge.ShowMessageBox(ControlBridge.JoinThreeStrings((string)App.Strings.StringTable.DecodeTextAt16150Len58(), (string)App.Strings.StringTable.DecodeTextAt196Len2(), TextLookup.ApiActivationHandle.APISerialNo), caption, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
+                ControlBridge.CloseWindow(this);
+            }
+        }
+
         protected override void Dispose(bool disposing)
         {
             ControlBridge.DisposeFormResources(this, disposing);
