@@ -91,7 +91,7 @@ namespace Activation
     {
       AppOptions tmp1 = new AppOptions();
       RegistryKey key1 = Registry.LocalMachine.OpenSubKey(
-        RegistryKeyPath, true);
+        RegistryKeyPath, false);
       try 
       { 
         if (key1 == null) return tmp1;

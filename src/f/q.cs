@@ -55,7 +55,7 @@ namespace Activation
             else
             {
                 TextLookup.ApiActivationHandle.APIProductID = productIdTextBox.Text.Trim();
-                TextLookup.ApiActivationHandle.APISerialNo = serialNoTextBox.Text.Trim();
+                TextLookup.ApiActivationHandle.APISerialNo = TextLookup.ApiActivationHandle.APISerialNo.Trim();
                 string text = TextLookup.IsLocaleMatched ? StringTable.DecodeTextAt5414Len44() : StringTable.DecodeTextAt14360Len48();
                 saveFileDialog.Filter = text;
                 if (saveFileDialog.ShowDialog() == DialogResult.OK)

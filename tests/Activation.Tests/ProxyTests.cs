@@ -36,6 +36,7 @@ namespace Activation.Tests
 			string request = File.ReadAllText(requestFile);
 			Assert.Contains("Request=Register", request);
 			Assert.Contains("ProductID=" + productId, request);
+			Assert.Contains("SerialNo=", File.ReadAllLines(requestFile));
 			Assert.Matches("MachineCode=[0-9A-F]{16}", request);
 			Assert.Contains(StringTable.DecodeTextAt11192Len24(), refusal);
 		}
