@@ -212,7 +212,7 @@ namespace Activation
 		///
 		private void buttonHelp_Click(object sender, EventArgs e)
 		{
-			Process.Start(AppStartup.ProtectionSecret);
+			Process.Start(AppStartup.HelpUrl);
 		}
 		#endregion
 		#endregion

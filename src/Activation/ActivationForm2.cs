@@ -43,7 +43,7 @@ namespace Activation
 
         private void WebsiteButton_Click(object sender, EventArgs e)
         {
-            Process.Start(AppStartup.ProtectionSecret);
+            Process.Start(AppStartup.HelpUrl);
         }
 
         private void ActivateButton_Click(object sender, EventArgs e)

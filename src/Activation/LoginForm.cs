@@ -24,7 +24,7 @@ namespace Activation
 
         private void HelpButton_Click(object sender, System.EventArgs e)
         {
-            ControlBridge.StartProcess(AppStartup.ProtectionSecret);
+            ControlBridge.StartProcess(AppStartup.HelpUrl);
         }
 
         private void LoginForm_Load(object sender, System.EventArgs e)

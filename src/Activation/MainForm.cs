@@ -38,7 +38,7 @@ namespace Activation
 
         private void HelpButton_Click(object sender, EventArgs e)
         {
-            Process.Start(AppStartup.ProtectionSecret);
+            Process.Start(AppStartup.HelpUrl);
         }
 
         private void OkButton_Click(object sender, EventArgs e)

@@ -11,9 +11,9 @@ namespace Activation
 	{
 
 	  public static string ProductId = "";
-	  public static string InstallPath = "";
+	  public static string VendorKeyPath = "";
 	  public static string RegistryKeyPath = "";
-	  public static string ProtectionSecret = StringTable.DecodeTextAt9448Len110();
+	  public static string HelpUrl = StringTable.DecodeTextAt9448Len110();
 
     /// <summary>
     /// メインエントリポイント
@@ -34,11 +34,11 @@ namespace Activation
       ProductId = args[0];
       if (args.Length >= 2) owner = new WindowHandle(new IntPtr(
           Int64.Parse(args[1])));
-      InstallPath = StringTable.DecodeTextAt4Len16();
+      VendorKeyPath = StringTable.DecodeTextAt4Len16();
       if (IntPtr.Size == 8) 
-        InstallPath = InstallPath + StringTable.DecodeTextAt1120Len24();
-      InstallPath = InstallPath + StringTable.DecodeTextAt1144Len26();
-      RegistryKeyPath = InstallPath + StringTable.DecodeTextAt14196Len30();
+        VendorKeyPath = VendorKeyPath + StringTable.DecodeTextAt1120Len24();
+      VendorKeyPath = VendorKeyPath + StringTable.DecodeTextAt1144Len26();
+      RegistryKeyPath = VendorKeyPath + StringTable.DecodeTextAt14196Len30();
 
       TextLookup.ActivationHandle.EncryptionPassword 
         = TextLookup.ApiActivationHandle.APIEncryptionPassword 
@@ -55,7 +55,7 @@ namespace Activation
       TextLookup.ApiActivationHandle.APITrialPeriod = 0;
       TextLookup.ActivationHandle.UseCpuInfo = TextLookup.ApiActivationHandle.APIUseCpuInfo = true;
       TextLookup.ActivationHandle.UseMacAddress = TextLookup.ApiActivationHandle.APIUseMacAddress = true;
-      string startKeyPath = InstallPath + ProductId;
+      string startKeyPath = VendorKeyPath + ProductId;
       TextLookup.ActivationHandle.VendorsProductStartRegistryKeyPath 
         = TextLookup.ApiActivationHandle.APIVendorsProductStartRegistryKeyPath = startKeyPath;
       TextLookup.ActivationHandle.WebServiceUseBasicAuthentication 

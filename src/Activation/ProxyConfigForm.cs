@@ -116,7 +116,7 @@ namespace Activation
 
 		private void HelpButton_Click(object sender, EventArgs e)
 		{
-			ControlHelper.StartProcess(AppStartup.ProtectionSecret);
+			ControlHelper.StartProcess(AppStartup.HelpUrl);
 		}
 
 		protected override void Dispose(bool disposing)

@@ -104,7 +104,7 @@ namespace Activation.Tests
 		public void HelpHandsTheHelpAddressToProcessStart()
 		{
 			// Mono's Process.Start runs a program found at the address under the current folder: one that notes its start.
-			Uri help = new Uri(AppStartup.ProtectionSecret);
+			Uri help = new Uri(AppStartup.HelpUrl);
 			string folder = Path.Combine(Ui.Folder, "help");
 			string page = Path.Combine(folder, help.Scheme + ":", help.Host) + help.AbsolutePath;
 			string started = Path.Combine(folder, "started");
@@ -124,7 +124,7 @@ namespace Activation.Tests
 			}
 
 			for (int i = 0; i < 50 && !File.Exists(started); i++) Thread.Sleep(100);
-			Assert.Equal(Path.Combine(folder, AppStartup.ProtectionSecret), File.ReadAllText(started).Trim());
+			Assert.Equal(Path.Combine(folder, AppStartup.HelpUrl), File.ReadAllText(started).Trim());
 		}
 	}
 }
