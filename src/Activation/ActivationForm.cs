@@ -18,18 +18,18 @@ namespace Activation
 		/// </summary>
 		private System.ComponentModel.IContainer components = null;
 		
-		internal System.Windows.Forms.Button buttonRegister;
+		internal System.Windows.Forms.Button buttonDeregister;
 		internal System.Windows.Forms.Button buttonActivate;
-		internal System.Windows.Forms.Button buttonRemove;
+		internal System.Windows.Forms.Button buttonRenew;
 		private System.Windows.Forms.Button	btnClose;
 		private System.Windows.Forms.GroupBox groupBoxRegistration;
-		internal System.Windows.Forms.Button buttonExport;
+		internal System.Windows.Forms.Button buttonProxySettings;
 		internal System.Windows.Forms.Button buttonHelp;
 		private System.Windows.Forms.TextBox textBoxSerialNo;
 		private System.Windows.Forms.Label labelSerialNo;
-		private System.Windows.Forms.TextBox textBoxCompanyCode;
-		private System.Windows.Forms.Label labelCompanyCode;
-		private System.Windows.Forms.CheckBox checkBoxEvaluationMode;
+		private System.Windows.Forms.TextBox textBoxProductId;
+		private System.Windows.Forms.Label labelProductId;
+		private System.Windows.Forms.CheckBox checkBoxProxyMode;
 		private System.Windows.Forms.Label labelExpire;
 		private System.Windows.Forms.TextBox textBoxExpirationDate;
 
@@ -48,20 +48,20 @@ namespace Activation
 		//
 		private void GetRegisteredInfoFromRegistry()
 		{
-			textBoxCompanyCode.Text				= AppStartup.ProductId;
+			textBoxProductId.Text				= AppStartup.ProductId;
 			if(TextLookup.ApiActivationHandle.APIGetRegisteredInfoFromRegistry2())
 			{
 				textBoxSerialNo.Text			= TextLookup.ApiActivationHandle.APISerialNo.Trim();
 				textBoxSerialNo.ForeColor		= System.Drawing.SystemColors.WindowText;
 				buttonActivate.Enabled			= false;
-				buttonRegister.Enabled			= true;
+				buttonDeregister.Enabled		= true;
 				if(TextLookup.ApiActivationHandle.APICurrentExpirationDate != string.Empty)
 				{
-					buttonRemove.Enabled		= true;
+					buttonRenew.Enabled			= true;
 				}
 				else
 				{
-					buttonRemove.Enabled		= false;
+					buttonRenew.Enabled			= false;
 				}
 				//
 				// Get expiration date time string from registry.
@@ -74,11 +74,11 @@ namespace Activation
 			// and set evaluation mode items of license information dialog.
 			//
 			JustDeleteRegistryKeys();
-			textBoxSerialNo.Text				= (string)(TextLookup.IsLocaleMatched ? StringTable.DecodeTextAt2184Len24() : StringTable.DecodeTextAt3044Len68());
+			textBoxSerialNo.Text				= TextLookup.IsLocaleMatched ? StringTable.DecodeTextAt2184Len24() : StringTable.DecodeTextAt3044Len68();
 			textBoxSerialNo.ForeColor			= System.Drawing.Color.Gray;
 			buttonActivate.Enabled				= true;
-			buttonRegister.Enabled				= false;
-			buttonRemove.Enabled				= false;
+			buttonDeregister.Enabled			= false;
+			buttonRenew.Enabled					= false;
 			textBoxExpirationDate.Clear();
 		}
 
@@ -87,13 +87,13 @@ namespace Activation
 		//
 		private void JustDeleteRegistryKeys()
 		{
-			const bool _Throw_on_missing_subkey	= false;
-			string _First_key_to_delete			= (string)StringTable.DecodeTextAt1578Len42() + AppStartup.ProductId;
-			string _Second_key_to_delete		= (string)StringTable.DecodeTextAt1104Len66() + AppStartup.ProductId;
-			Registry.CurrentUser.DeleteSubKeyTree(			_First_key_to_delete,	_Throw_on_missing_subkey);
-			Registry.CurrentUser.DeleteSubKeyTree(			_Second_key_to_delete,	_Throw_on_missing_subkey);
-			Registry.LocalMachine.DeleteSubKeyTree(			_First_key_to_delete,	_Throw_on_missing_subkey);
-			Registry.LocalMachine.DeleteSubKeyTree(			_Second_key_to_delete,	_Throw_on_missing_subkey);
+			const bool throwOnMissingSubKey		= false;
+			string firstKeyToDelete				= StringTable.DecodeTextAt1578Len42() + AppStartup.ProductId;
+			string secondKeyToDelete			= StringTable.DecodeTextAt1104Len66() + AppStartup.ProductId;
+			Registry.CurrentUser.DeleteSubKeyTree(			firstKeyToDelete,	throwOnMissingSubKey);
+			Registry.CurrentUser.DeleteSubKeyTree(			secondKeyToDelete,	throwOnMissingSubKey);
+			Registry.LocalMachine.DeleteSubKeyTree(			firstKeyToDelete,	throwOnMissingSubKey);
+			Registry.LocalMachine.DeleteSubKeyTree(			secondKeyToDelete,	throwOnMissingSubKey);
 		}
 		#endregion
 
@@ -124,15 +124,15 @@ namespace Activation
 				this.Text						= StringTable.DecodeTextAt15836Len38();
 				groupBoxRegistration.Text		= StringTable.DecodeTextAt15874Len40();
 				buttonActivate.Text				= StringTable.DecodeTextAt15446Len16();
-				buttonRegister.Text				= StringTable.DecodeTextAt15914Len20();
-				buttonRemove.Text				= StringTable.DecodeTextAt15664Len42();
-				buttonExport.Text				= StringTable.DecodeTextAt15064Len28();
+				buttonDeregister.Text			= StringTable.DecodeTextAt15914Len20();
+				buttonRenew.Text				= StringTable.DecodeTextAt15664Len42();
+				buttonProxySettings.Text		= StringTable.DecodeTextAt15064Len28();
 				buttonHelp.Text					= StringTable.DecodeTextAt1448Len8();
 				btnClose.Text					= StringTable.DecodeTextAt7010Len10();
-				labelCompanyCode.Text			= StringTable.DecodeTextAt14226Len24();
+				labelProductId.Text				= StringTable.DecodeTextAt14226Len24();
 				labelSerialNo.Text				= StringTable.DecodeTextAt9658Len24();
 				labelExpire.Text				= StringTable.DecodeTextAt15770Len34();
-				checkBoxEvaluationMode.Text		= StringTable.DecodeTextAt15934Len104();
+				checkBoxProxyMode.Text			= StringTable.DecodeTextAt15934Len104();
 			}
 		}
 		//
@@ -140,7 +140,7 @@ namespace Activation
 		//
 		private void buttonActivate_Click(object sender, EventArgs e)
 		{
-			if(!checkBoxEvaluationMode.Checked)
+			if(!checkBoxProxyMode.Checked)
 			{
 				LoginForm2 loginForm = new LoginForm2();
 				loginForm.ShowDialog();
@@ -155,11 +155,11 @@ namespace Activation
 			GetRegisteredInfoFromRegistry();
 		}
 		//
-		// Button [Register] click time event handler function
+		// Button [Deregister] click time event handler function
 		//
-		private void buttonRegister_Click(object sender, EventArgs e)
+		private void buttonDeregister_Click(object sender, EventArgs e)
 		{
-			if(!checkBoxEvaluationMode.Checked)
+			if(!checkBoxProxyMode.Checked)
 			{
 				LoginForm loginForm = new LoginForm();
 				loginForm.ShowDialog();
@@ -174,11 +174,11 @@ namespace Activation
 			GetRegisteredInfoFromRegistry();
 		}
 		//
-		// Button [Remove a registration] click time event handler function
+		// Button [Renew expiration date] click time event handler function
 		//
-		private void buttonRemove_Click(object sender, EventArgs e)
+		private void buttonRenew_Click(object sender, EventArgs e)
 		{
-			if(!checkBoxEvaluationMode.Checked)
+			if(!checkBoxProxyMode.Checked)
 			{
 				MainForm mainForm = new MainForm();
 				mainForm.ShowDialog();
@@ -186,9 +186,9 @@ namespace Activation
 			}
 			else
 			{
-				object _Message_head	= TextLookup.IsLocaleMatched ? StringTable.DecodeTextAt6950Len34() : StringTable.DecodeTextAt8786Len104();
-				string _Message_body	= (string)(TextLookup.IsLocaleMatched ? StringTable.DecodeTextAt4788Len50() : StringTable.DecodeTextAt6242Len92());
-				MessageBox.Show((string)_Message_head + (string)StringTable.DecodeTextAt196Len2() + _Message_body);
+				string messageHead	= TextLookup.IsLocaleMatched ? StringTable.DecodeTextAt6950Len34() : StringTable.DecodeTextAt8786Len104();
+				string messageBody	= TextLookup.IsLocaleMatched ? StringTable.DecodeTextAt4788Len50() : StringTable.DecodeTextAt6242Len92();
+				MessageBox.Show(messageHead + StringTable.DecodeTextAt196Len2() + messageBody);
 			}
 			GetRegisteredInfoFromRegistry();
 		}
@@ -198,8 +198,8 @@ namespace Activation
 			this.Close();
 		}
 		#endregion
-		#region Button [Export] event handler.
-		private void buttonExport_Click(object sender, EventArgs e)
+		#region Button [Proxy settings] event handler.
+		private void buttonProxySettings_Click(object sender, EventArgs e)
 		{
 			ConnectionDialog connectionDialog = new ConnectionDialog();
 			connectionDialog.ShowDialog();
@@ -224,33 +224,33 @@ namespace Activation
 		private void InitializeComponent()
 		{
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ActivationForm));
-			this.buttonRegister = new System.Windows.Forms.Button();
+			this.buttonDeregister = new System.Windows.Forms.Button();
 			this.buttonActivate = new System.Windows.Forms.Button();
-			this.buttonRemove = new System.Windows.Forms.Button();
+			this.buttonRenew = new System.Windows.Forms.Button();
 			this.btnClose = new System.Windows.Forms.Button();
 			this.groupBoxRegistration = new System.Windows.Forms.GroupBox();
-			this.buttonExport = new System.Windows.Forms.Button();
+			this.buttonProxySettings = new System.Windows.Forms.Button();
 			this.buttonHelp = new System.Windows.Forms.Button();
 			this.textBoxSerialNo = new System.Windows.Forms.TextBox();
 			this.labelSerialNo = new System.Windows.Forms.Label();
-			this.textBoxCompanyCode = new System.Windows.Forms.TextBox();
-			this.labelCompanyCode = new System.Windows.Forms.Label();
-			this.checkBoxEvaluationMode = new System.Windows.Forms.CheckBox();
+			this.textBoxProductId = new System.Windows.Forms.TextBox();
+			this.labelProductId = new System.Windows.Forms.Label();
+			this.checkBoxProxyMode = new System.Windows.Forms.CheckBox();
 			this.labelExpire = new System.Windows.Forms.Label();
 			this.textBoxExpirationDate = new System.Windows.Forms.TextBox();
 			this.groupBoxRegistration.SuspendLayout();
 			this.SuspendLayout();
 			// 
-			// buttonRegister
+			// buttonDeregister
 			// 
-			this.buttonRegister.Font = new System.Drawing.Font((string)StringTable.DecodeTextAt1838Len8(), 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-			this.buttonRegister.Location = new System.Drawing.Point(36, 156);
-			this.buttonRegister.Name = (string)StringTable.DecodeTextAt3112Len14();
-			this.buttonRegister.Size = new System.Drawing.Size(267, 75);
-			this.buttonRegister.TabIndex = 1;
-			this.buttonRegister.Text = (string)StringTable.DecodeTextAt1996Len8();
-			this.buttonRegister.UseVisualStyleBackColor = true;
-			this.buttonRegister.Click += new System.EventHandler(this.buttonRegister_Click);
+			this.buttonDeregister.Font = new System.Drawing.Font((string)StringTable.DecodeTextAt1838Len8(), 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.buttonDeregister.Location = new System.Drawing.Point(36, 156);
+			this.buttonDeregister.Name = (string)StringTable.DecodeTextAt3112Len14();
+			this.buttonDeregister.Size = new System.Drawing.Size(267, 75);
+			this.buttonDeregister.TabIndex = 1;
+			this.buttonDeregister.Text = (string)StringTable.DecodeTextAt1996Len8();
+			this.buttonDeregister.UseVisualStyleBackColor = true;
+			this.buttonDeregister.Click += new System.EventHandler(this.buttonDeregister_Click);
 			// 
 			// buttonActivate
 			// 
@@ -263,16 +263,16 @@ namespace Activation
 			this.buttonActivate.UseVisualStyleBackColor = true;
 			this.buttonActivate.Click += new System.EventHandler(this.buttonActivate_Click);
 			// 
-			// buttonRemove
+			// buttonRenew
 			// 
-			this.buttonRemove.Font = new System.Drawing.Font((string)StringTable.DecodeTextAt1838Len8(), 9.75F);
-			this.buttonRemove.Location = new System.Drawing.Point(99, 385);
-			this.buttonRemove.Name = (string)StringTable.DecodeTextAt2456Len16();
-			this.buttonRemove.Size = new System.Drawing.Size(198, 34);
-			this.buttonRemove.TabIndex = 5;
-			this.buttonRemove.Text = (string)StringTable.DecodeTextAt2208Len18();
-			this.buttonRemove.UseVisualStyleBackColor = true;
-			this.buttonRemove.Click += new System.EventHandler(this.buttonRemove_Click);
+			this.buttonRenew.Font = new System.Drawing.Font((string)StringTable.DecodeTextAt1838Len8(), 9.75F);
+			this.buttonRenew.Location = new System.Drawing.Point(99, 385);
+			this.buttonRenew.Name = (string)StringTable.DecodeTextAt2456Len16();
+			this.buttonRenew.Size = new System.Drawing.Size(198, 34);
+			this.buttonRenew.TabIndex = 5;
+			this.buttonRenew.Text = (string)StringTable.DecodeTextAt2208Len18();
+			this.buttonRenew.UseVisualStyleBackColor = true;
+			this.buttonRenew.Click += new System.EventHandler(this.buttonRenew_Click);
 			// 
 			// btnClose
 			// 
@@ -287,7 +287,7 @@ namespace Activation
 			// groupBoxRegistration
 			// 
 			this.groupBoxRegistration.Controls.Add(this.buttonActivate);
-			this.groupBoxRegistration.Controls.Add(this.buttonRegister);
+			this.groupBoxRegistration.Controls.Add(this.buttonDeregister);
 			this.groupBoxRegistration.Location = new System.Drawing.Point(26, 94);
 			this.groupBoxRegistration.Name = (string)StringTable.DecodeTextAt1430Len18();
 			this.groupBoxRegistration.Size = new System.Drawing.Size(354, 265);
@@ -295,16 +295,16 @@ namespace Activation
 			this.groupBoxRegistration.TabStop = false;
 			this.groupBoxRegistration.Text = (string)StringTable.DecodeTextAt1846Len26();
 			// 
-			// buttonExport
+			// buttonProxySettings
 			// 
-			this.buttonExport.Font = new System.Drawing.Font((string)StringTable.DecodeTextAt1838Len8(), 9.75F);
-			this.buttonExport.Location = new System.Drawing.Point(414, 199);
-			this.buttonExport.Name = (string)StringTable.DecodeTextAt874Len14();
-			this.buttonExport.Size = new System.Drawing.Size(146, 34);
-			this.buttonExport.TabIndex = 7;
-			this.buttonExport.Text = (string)StringTable.DecodeTextAt3436Len16();
-			this.buttonExport.UseVisualStyleBackColor = true;
-			this.buttonExport.Click += new System.EventHandler(this.buttonExport_Click);
+			this.buttonProxySettings.Font = new System.Drawing.Font((string)StringTable.DecodeTextAt1838Len8(), 9.75F);
+			this.buttonProxySettings.Location = new System.Drawing.Point(414, 199);
+			this.buttonProxySettings.Name = (string)StringTable.DecodeTextAt874Len14();
+			this.buttonProxySettings.Size = new System.Drawing.Size(146, 34);
+			this.buttonProxySettings.TabIndex = 7;
+			this.buttonProxySettings.Text = (string)StringTable.DecodeTextAt3436Len16();
+			this.buttonProxySettings.UseVisualStyleBackColor = true;
+			this.buttonProxySettings.Click += new System.EventHandler(this.buttonProxySettings_Click);
 			// 
 			// buttonHelp
 			// 
@@ -337,34 +337,34 @@ namespace Activation
 			this.labelSerialNo.Text = (string)StringTable.DecodeTextAt14272Len16();
 			this.labelSerialNo.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			// 
-			// textBoxCompanyCode
+			// textBoxProductId
 			// 
-			this.textBoxCompanyCode.BackColor = System.Drawing.Color.FromArgb(224, 224, 224);
-			this.textBoxCompanyCode.Location = new System.Drawing.Point(116, 22);
-			this.textBoxCompanyCode.MaxLength = 11;
-			this.textBoxCompanyCode.Name = (string)StringTable.DecodeTextAt14058Len26();
-			this.textBoxCompanyCode.ReadOnly = true;
-			this.textBoxCompanyCode.Size = new System.Drawing.Size(100, 19);
-			this.textBoxCompanyCode.TabIndex = 1;
-			this.textBoxCompanyCode.TabStop = false;
+			this.textBoxProductId.BackColor = System.Drawing.Color.FromArgb(224, 224, 224);
+			this.textBoxProductId.Location = new System.Drawing.Point(116, 22);
+			this.textBoxProductId.MaxLength = 11;
+			this.textBoxProductId.Name = (string)StringTable.DecodeTextAt14058Len26();
+			this.textBoxProductId.ReadOnly = true;
+			this.textBoxProductId.Size = new System.Drawing.Size(100, 19);
+			this.textBoxProductId.TabIndex = 1;
+			this.textBoxProductId.TabStop = false;
 			// 
-			// labelCompanyCode
+			// labelProductId
 			// 
-			this.labelCompanyCode.AutoSize = true;
-			this.labelCompanyCode.Location = new System.Drawing.Point(45, 25);
-			this.labelCompanyCode.Name = (string)StringTable.DecodeTextAt1416Len12();
-			this.labelCompanyCode.Size = new System.Drawing.Size(65, 12);
-			this.labelCompanyCode.TabIndex = 0;
-			this.labelCompanyCode.Text = (string)StringTable.DecodeTextAt13342Len16();
+			this.labelProductId.AutoSize = true;
+			this.labelProductId.Location = new System.Drawing.Point(45, 25);
+			this.labelProductId.Name = (string)StringTable.DecodeTextAt1416Len12();
+			this.labelProductId.Size = new System.Drawing.Size(65, 12);
+			this.labelProductId.TabIndex = 0;
+			this.labelProductId.Text = (string)StringTable.DecodeTextAt13342Len16();
 			// 
-			// checkBoxEvaluationMode
+			// checkBoxProxyMode
 			// 
-			this.checkBoxEvaluationMode.Location = new System.Drawing.Point(27, 440);
-			this.checkBoxEvaluationMode.Name = (string)StringTable.DecodeTextAt13180Len18();
-			this.checkBoxEvaluationMode.Size = new System.Drawing.Size(406, 24);
-			this.checkBoxEvaluationMode.TabIndex = 0;
-			this.checkBoxEvaluationMode.Text = (string)StringTable.DecodeTextAt12788Len78();
-			this.checkBoxEvaluationMode.UseVisualStyleBackColor = true;
+			this.checkBoxProxyMode.Location = new System.Drawing.Point(27, 440);
+			this.checkBoxProxyMode.Name = (string)StringTable.DecodeTextAt13180Len18();
+			this.checkBoxProxyMode.Size = new System.Drawing.Size(406, 24);
+			this.checkBoxProxyMode.TabIndex = 0;
+			this.checkBoxProxyMode.Text = (string)StringTable.DecodeTextAt12788Len78();
+			this.checkBoxProxyMode.UseVisualStyleBackColor = true;
 			// 
 			// labelExpire
 			// 
@@ -392,18 +392,18 @@ namespace Activation
 			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
 			this.ClientSize = new System.Drawing.Size(596, 490);
-			this.Controls.Add(this.checkBoxEvaluationMode);
+			this.Controls.Add(this.checkBoxProxyMode);
 			this.Controls.Add(this.textBoxSerialNo);
 			this.Controls.Add(this.labelSerialNo);
 			this.Controls.Add(this.textBoxExpirationDate);
-			this.Controls.Add(this.textBoxCompanyCode);
+			this.Controls.Add(this.textBoxProductId);
 			this.Controls.Add(this.labelExpire);
-			this.Controls.Add(this.labelCompanyCode);
+			this.Controls.Add(this.labelProductId);
 			this.Controls.Add(this.groupBoxRegistration);
 			this.Controls.Add(this.btnClose);
 			this.Controls.Add(this.buttonHelp);
-			this.Controls.Add(this.buttonExport);
-			this.Controls.Add(this.buttonRemove);
+			this.Controls.Add(this.buttonProxySettings);
+			this.Controls.Add(this.buttonRenew);
 			this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
 			this.Icon = ((System.Drawing.Icon)(resources.GetObject((string)StringTable.DecodeTextAt11100Len20())));
 			this.MaximizeBox = false;

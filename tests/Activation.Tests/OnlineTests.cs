@@ -48,7 +48,7 @@ namespace Activation.Tests
 			try
 			{
 				Ui.Start(productId,
-					main => Ui.Click(main, "buttonRegister"),
+					main => Ui.Click(main, "buttonDeregister"),
 					login =>
 					{
 						Assert.Equal(productId, Ui.Text(login, "userIdTextBox"));
@@ -80,7 +80,7 @@ namespace Activation.Tests
 			try
 			{
 				Ui.Start(productId,
-					main => Ui.Click(main, "buttonRemove"),
+					main => Ui.Click(main, "buttonRenew"),
 					renewal =>
 					{
 						Assert.Equal(productId, Ui.Text(renewal, "productIdTextBox"));

@@ -20,7 +20,7 @@ namespace Activation.Tests
 			Ui.Start(productId,
 				main =>
 				{
-					Ui.Get<CheckBox>(main, "checkBoxEvaluationMode").Checked = true;
+					Ui.Get<CheckBox>(main, "checkBoxProxyMode").Checked = true;
 					Ui.Click(main, "buttonActivate");
 				},
 				proxy => Ui.Click(proxy, "activateButton"),
@@ -51,8 +51,8 @@ namespace Activation.Tests
 			Ui.Start(productId,
 				main =>
 				{
-					Ui.Get<CheckBox>(main, "checkBoxEvaluationMode").Checked = true;
-					Ui.Click(main, "buttonRegister");
+					Ui.Get<CheckBox>(main, "checkBoxProxyMode").Checked = true;
+					Ui.Click(main, "buttonDeregister");
 				},
 				proxy =>
 				{
@@ -65,7 +65,7 @@ namespace Activation.Tests
 				main =>
 				{
 					Assert.Equal(StringTable.DecodeTextAt3044Len68(), Ui.Text(main, "textBoxSerialNo"));
-					Assert.False(Ui.Get<Button>(main, "buttonRegister").Enabled);
+					Assert.False(Ui.Get<Button>(main, "buttonDeregister").Enabled);
 					main.Close();
 				});
 
@@ -86,8 +86,8 @@ namespace Activation.Tests
 				Ui.Start(productId,
 					main =>
 					{
-						Ui.Get<CheckBox>(main, "checkBoxEvaluationMode").Checked = true;
-						Ui.Click(main, "buttonRegister");
+						Ui.Get<CheckBox>(main, "checkBoxProxyMode").Checked = true;
+						Ui.Click(main, "buttonDeregister");
 					},
 					proxy => Ui.Click(proxy, "browseButton"),
 					save => Ui.ChooseFile(save, Path.Combine(Ui.Folder, "missing", "remove.txt")),
@@ -118,8 +118,8 @@ namespace Activation.Tests
 				Ui.Start(productId,
 					main =>
 					{
-						Ui.Get<CheckBox>(main, "checkBoxEvaluationMode").Checked = true;
-						Ui.Click(main, "buttonRemove");
+						Ui.Get<CheckBox>(main, "checkBoxProxyMode").Checked = true;
+						Ui.Click(main, "buttonRenew");
 					},
 					box => { message = Ui.MessageText(box); box.Close(); },
 					main => main.Close());

@@ -18,7 +18,7 @@ namespace Activation.Tests
 			try
 			{
 				Ui.Start(productId,
-					main => Ui.Click(main, "buttonExport"),
+					main => Ui.Click(main, "buttonProxySettings"),
 					settings =>
 					{
 						Ui.Get<CheckBox>(settings, "enabledCheckBox").Checked = true;
@@ -43,7 +43,7 @@ namespace Activation.Tests
 					{
 						Assert.Equal(new Uri("http://proxy.example.com:8080/"), WebRequest.DefaultWebProxy.GetProxy(webService));
 						Assert.Equal("user1", ((WebProxy)WebRequest.DefaultWebProxy).Credentials.GetCredential(webService, "Basic").UserName);
-						Ui.Click(main, "buttonExport");
+						Ui.Click(main, "buttonProxySettings");
 					},
 					settings =>
 					{

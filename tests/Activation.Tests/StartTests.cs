@@ -26,12 +26,12 @@ namespace Activation.Tests
 			string productId = Ui.NewProductId();
 			int exitCode = Ui.Start(productId, main =>
 			{
-				Assert.Equal(productId, Ui.Text(main, "textBoxCompanyCode"));
+				Assert.Equal(productId, Ui.Text(main, "textBoxProductId"));
 				Assert.Equal(StringTable.DecodeTextAt3044Len68(), Ui.Text(main, "textBoxSerialNo"));
 				Assert.Equal("", Ui.Text(main, "textBoxExpirationDate"));
 				Assert.True(Ui.Get<Button>(main, "buttonActivate").Enabled);
-				Assert.False(Ui.Get<Button>(main, "buttonRegister").Enabled);
-				Assert.False(Ui.Get<Button>(main, "buttonRemove").Enabled);
+				Assert.False(Ui.Get<Button>(main, "buttonDeregister").Enabled);
+				Assert.False(Ui.Get<Button>(main, "buttonRenew").Enabled);
 				Assert.Equal(StringTable.DecodeTextAt7010Len10(), Ui.Text(main, "btnClose"));
 				Ui.Click(main, "btnClose");
 			});
@@ -52,8 +52,8 @@ namespace Activation.Tests
 					Assert.Equal("1234567890123456789012", Ui.Text(main, "textBoxSerialNo"));
 					Assert.Equal("2027/03/31", Ui.Text(main, "textBoxExpirationDate"));
 					Assert.False(Ui.Get<Button>(main, "buttonActivate").Enabled);
-					Assert.True(Ui.Get<Button>(main, "buttonRegister").Enabled);
-					Assert.True(Ui.Get<Button>(main, "buttonRemove").Enabled);
+					Assert.True(Ui.Get<Button>(main, "buttonDeregister").Enabled);
+					Assert.True(Ui.Get<Button>(main, "buttonRenew").Enabled);
 					Assert.Equal(StringTable.DecodeTextAt1456Len6(), Ui.Text(main, "btnClose"));
 					main.Close();
 				});
@@ -74,8 +74,8 @@ namespace Activation.Tests
 			{
 				Ui.Start(productId, main =>
 				{
-					Assert.True(Ui.Get<Button>(main, "buttonRegister").Enabled);
-					Assert.False(Ui.Get<Button>(main, "buttonRemove").Enabled);
+					Assert.True(Ui.Get<Button>(main, "buttonDeregister").Enabled);
+					Assert.False(Ui.Get<Button>(main, "buttonRenew").Enabled);
 					main.Close();
 				});
 			}
