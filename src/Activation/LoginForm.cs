@@ -6,10 +6,10 @@ namespace Activation
         private System.Windows.Forms.Button closeButton;
         private System.Windows.Forms.Label titleLabel;
         private System.Windows.Forms.Button okButton;
-        private System.Windows.Forms.TextBox passwordTextBox;
-        private System.Windows.Forms.Label passwordLabel;
-        private System.Windows.Forms.TextBox userIdTextBox;
-        private System.Windows.Forms.Label userIdLabel;
+        private System.Windows.Forms.TextBox serialNoTextBox;
+        private System.Windows.Forms.Label serialNoLabel;
+        private System.Windows.Forms.TextBox productIdTextBox;
+        private System.Windows.Forms.Label productIdLabel;
         internal System.Windows.Forms.Button helpButton;
 
         public LoginForm()
@@ -29,14 +29,14 @@ namespace Activation
 
         private void LoginForm_Load(object sender, System.EventArgs e)
         {
-            ControlBridge.SetTextBoxText(userIdTextBox, AppStartup.ProductId);
-            ControlBridge.SetText(passwordTextBox, ControlBridge.TrimString(TextLookup.ApiActivationHandle.APISerialNo));
+            ControlBridge.SetTextBoxText(productIdTextBox, AppStartup.ProductId);
+            ControlBridge.SetText(serialNoTextBox, ControlBridge.TrimString(TextLookup.ApiActivationHandle.APISerialNo));
             if (!TextLookup.IsLocaleMatched)
             {
                 ControlBridge.SetCaption(this, (string)App.Strings.StringTable.DecodeTextAt15914Len20());
                 ControlBridge.SetTitleText(titleLabel, (string)App.Strings.StringTable.DecodeTextAt16038Len80());
-                ControlBridge.SetLabelText(userIdLabel, (string)App.Strings.StringTable.DecodeTextAt14226Len24());
-                ControlBridge.SetNoteText(passwordLabel, (string)App.Strings.StringTable.DecodeTextAt9658Len24());
+                ControlBridge.SetLabelText(productIdLabel, (string)App.Strings.StringTable.DecodeTextAt14226Len24());
+                ControlBridge.SetNoteText(serialNoLabel, (string)App.Strings.StringTable.DecodeTextAt9658Len24());
                 ControlBridge.SetButtonText(okButton, (string)App.Strings.StringTable.DecodeTextAt720Len4());
                 ControlBridge.SetHintText(helpButton, (string)App.Strings.StringTable.DecodeTextAt1448Len8());
                 ControlBridge.SetStatusText(closeButton, (string)App.Strings.StringTable.DecodeTextAt7010Len10());
@@ -45,8 +45,8 @@ namespace Activation
 
         private void OkButton_Click(object sender, System.EventArgs e)
         {
-            TextLookup.ApiActivationHandle.APIProductID = ControlBridge.TrimValue(ControlBridge.ReadControlText(userIdTextBox));
-            TextLookup.ApiActivationHandle.APISerialNo = ControlBridge.TrimValue(ControlBridge.ReadTextOfControl(passwordTextBox));
+            TextLookup.ApiActivationHandle.APIProductID = ControlBridge.TrimValue(ControlBridge.ReadControlText(productIdTextBox));
+            TextLookup.ApiActivationHandle.APISerialNo = ControlBridge.TrimValue(ControlBridge.ReadTextOfControl(serialNoTextBox));
             string caption = ControlBridge.ReadControlCaption(this);
             if (!TextLookup.ApiActivationHandle.APIActivateRemove())
             {
@@ -75,10 +75,10 @@ namespace Activation
             closeButton = new System.Windows.Forms.Button();
             titleLabel = new System.Windows.Forms.Label();
             okButton = new System.Windows.Forms.Button();
-            passwordTextBox = new System.Windows.Forms.TextBox();
-            passwordLabel = new System.Windows.Forms.Label();
-            userIdTextBox = new System.Windows.Forms.TextBox();
-            userIdLabel = new System.Windows.Forms.Label();
+            serialNoTextBox = new System.Windows.Forms.TextBox();
+            serialNoLabel = new System.Windows.Forms.Label();
+            productIdTextBox = new System.Windows.Forms.TextBox();
+            productIdLabel = new System.Windows.Forms.Label();
             helpButton = new System.Windows.Forms.Button();
             ControlBridge.SuspendControlLayout(this);
 
@@ -102,42 +102,42 @@ namespace Activation
             ControlBridge.SetPosition(okButton, new System.Drawing.Point(207, 165));
             ControlBridge.SetNameValue(okButton, (string)App.Strings.StringTable.DecodeTextAt1706Len14());
             ControlBridge.SetDimensions(okButton, new System.Drawing.Size(101, 32));
-            ControlBridge.SetTabStop(okButton, 5);
+            ControlBridge.SetTabPosition(okButton, 5);
             ControlBridge.SetCaptionValue(okButton, (string)App.Strings.StringTable.DecodeTextAt720Len4());
             ControlBridge.SetVisualStyle(okButton, true);
             ControlBridge.AddClickListener(okButton, new System.EventHandler(OkButton_Click));
 
-            ControlBridge.SetBackColor(passwordTextBox, ControlBridge.MakeColor(224, 224, 224));
-            ControlBridge.SetLocationOf(passwordTextBox, new System.Drawing.Point(118, 107));
-            ControlBridge.SetMaxLength(passwordTextBox, 22);
-            ControlBridge.SetNameOf(passwordTextBox, (string)App.Strings.StringTable.DecodeTextAt11132Len16());
-            ControlBridge.SetReadOnly(passwordTextBox, true);
-            ControlBridge.SetSizeOf(passwordTextBox, new System.Drawing.Size(190, 19));
-            ControlBridge.SetTabIndexOf(passwordTextBox, 4);
-            ControlBridge.SetTabStopOf(passwordTextBox, false);
+            ControlBridge.SetBackColor(serialNoTextBox, ControlBridge.MakeColor(224, 224, 224));
+            ControlBridge.SetLocationOf(serialNoTextBox, new System.Drawing.Point(118, 107));
+            ControlBridge.SetMaxLength(serialNoTextBox, 22);
+            ControlBridge.SetNameOf(serialNoTextBox, (string)App.Strings.StringTable.DecodeTextAt11132Len16());
+            ControlBridge.SetReadOnly(serialNoTextBox, true);
+            ControlBridge.SetSizeOf(serialNoTextBox, new System.Drawing.Size(190, 19));
+            ControlBridge.SetTabIndexOf(serialNoTextBox, 4);
+            ControlBridge.SetTabStopOf(serialNoTextBox, false);
 
-            ControlBridge.SetLocationOfLabel(passwordLabel, new System.Drawing.Point(14, 109));
-            ControlBridge.SetNameOfLabel(passwordLabel, (string)App.Strings.StringTable.DecodeTextAt704Len12());
-            ControlBridge.SetSizeOfLabel(passwordLabel, new System.Drawing.Size(98, 15));
-            ControlBridge.SetTabIndexOfLabel(passwordLabel, 3);
-            ControlBridge.SetTextOfLabel(passwordLabel, (string)App.Strings.StringTable.DecodeTextAt14272Len16());
-            ControlBridge.SetTextAlign(passwordLabel, System.Drawing.ContentAlignment.MiddleRight);
+            ControlBridge.SetLocationOfLabel(serialNoLabel, new System.Drawing.Point(14, 109));
+            ControlBridge.SetNameOfLabel(serialNoLabel, (string)App.Strings.StringTable.DecodeTextAt704Len12());
+            ControlBridge.SetSizeOfLabel(serialNoLabel, new System.Drawing.Size(98, 15));
+            ControlBridge.SetTabIndexOfLabel(serialNoLabel, 3);
+            ControlBridge.SetTextOfLabel(serialNoLabel, (string)App.Strings.StringTable.DecodeTextAt14272Len16());
+            ControlBridge.SetTextAlign(serialNoLabel, System.Drawing.ContentAlignment.MiddleRight);
 
-            ControlBridge.SetBackColorOf(userIdTextBox, ControlBridge.MakeColorFromRgb(224, 224, 224));
-            ControlBridge.SetLocationOfBox(userIdTextBox, new System.Drawing.Point(118, 57));
-            ControlBridge.SetMaxLengthOf(userIdTextBox, 11);
-            ControlBridge.SetNameOfBox(userIdTextBox, (string)App.Strings.StringTable.DecodeTextAt10996Len16());
-            ControlBridge.SetReadOnlyOf(userIdTextBox, true);
-            ControlBridge.SetSizeOfBox(userIdTextBox, new System.Drawing.Size(124, 19));
-            ControlBridge.SetTabIndexOfBox(userIdTextBox, 2);
-            ControlBridge.SetTabStopOfBox(userIdTextBox, false);
+            ControlBridge.SetBackColorOf(productIdTextBox, ControlBridge.MakeColorFromRgb(224, 224, 224));
+            ControlBridge.SetLocationOfBox(productIdTextBox, new System.Drawing.Point(118, 57));
+            ControlBridge.SetMaxLengthOf(productIdTextBox, 11);
+            ControlBridge.SetNameOfBox(productIdTextBox, (string)App.Strings.StringTable.DecodeTextAt10996Len16());
+            ControlBridge.SetReadOnlyOf(productIdTextBox, true);
+            ControlBridge.SetSizeOfBox(productIdTextBox, new System.Drawing.Size(124, 19));
+            ControlBridge.SetTabIndexOfBox(productIdTextBox, 2);
+            ControlBridge.SetTabStopOfBox(productIdTextBox, false);
 
-            ControlBridge.SetLocationOfUserLabel(userIdLabel, new System.Drawing.Point(12, 60));
-            ControlBridge.SetNameOfUserLabel(userIdLabel, (string)App.Strings.StringTable.DecodeTextAt1416Len12());
-            ControlBridge.SetSizeOfUserLabel(userIdLabel, new System.Drawing.Size(100, 16));
-            ControlBridge.SetTabIndexOfUserLabel(userIdLabel, 1);
-            ControlBridge.SetTextOfUserLabel(userIdLabel, (string)App.Strings.StringTable.DecodeTextAt13342Len16());
-            ControlBridge.SetTextAlignOfLabel(userIdLabel, System.Drawing.ContentAlignment.MiddleRight);
+            ControlBridge.SetLocationOfProductIdLabel(productIdLabel, new System.Drawing.Point(12, 60));
+            ControlBridge.SetNameOfProductIdLabel(productIdLabel, (string)App.Strings.StringTable.DecodeTextAt1416Len12());
+            ControlBridge.SetSizeOfProductIdLabel(productIdLabel, new System.Drawing.Size(100, 16));
+            ControlBridge.SetTabIndexOfProductIdLabel(productIdLabel, 1);
+            ControlBridge.SetTextOfProductIdLabel(productIdLabel, (string)App.Strings.StringTable.DecodeTextAt13342Len16());
+            ControlBridge.SetTextAlignOfLabel(productIdLabel, System.Drawing.ContentAlignment.MiddleRight);
 
             ControlBridge.SetFontOf(helpButton, new System.Drawing.Font((string)App.Strings.StringTable.DecodeTextAt1838Len8(), 9.75f));
             ControlBridge.SetLocationOfButton(helpButton, new System.Drawing.Point(348, 49));
@@ -155,10 +155,10 @@ namespace Activation
             ControlBridge.AddCloseButton(ControlBridge.GetControlsForClose(this), closeButton);
             ControlBridge.AddTitleLabel(ControlBridge.GetControlsForTitle(this), titleLabel);
             ControlBridge.AddOkButton(ControlBridge.GetControlsForOk(this), okButton);
-            ControlBridge.AddPasswordBox(ControlBridge.GetControlsForPassword(this), passwordTextBox);
-            ControlBridge.AddPasswordLabel(ControlBridge.GetControlsForPasswordLabel(this), passwordLabel);
-            ControlBridge.AddUserIdBox(ControlBridge.GetControlsForUserId(this), userIdTextBox);
-            ControlBridge.AddUserIdLabel(ControlBridge.GetControlsForUserIdLabel(this), userIdLabel);
+            ControlBridge.AddSerialNoBox(ControlBridge.GetControlsForSerialNo(this), serialNoTextBox);
+            ControlBridge.AddSerialNoLabel(ControlBridge.GetControlsForSerialNoLabel(this), serialNoLabel);
+            ControlBridge.AddProductIdBox(ControlBridge.GetControlsForProductId(this), productIdTextBox);
+            ControlBridge.AddProductIdLabel(ControlBridge.GetControlsForProductIdLabel(this), productIdLabel);
             ControlBridge.SetBorderStyle(this, System.Windows.Forms.FormBorderStyle.FixedDialog);
             ControlBridge.SetMaximizeBox(this, false);
             ControlBridge.SetMinimizeBox(this, false);
@@ -339,7 +339,7 @@ namespace Activation
                 ((System.Windows.Forms.Control)target).AutoSize = value;
             }
 
-            internal static void SetFont(object target, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType = "System.Windows.Forms.Control+ActiveXFontMarshaler")] System.Drawing.Font value)
+            internal static void SetFont(object target, System.Drawing.Font value)
             {
                 ((System.Windows.Forms.Control)target).Font = value;
             }
@@ -394,7 +394,7 @@ namespace Activation
                 ((System.Windows.Forms.Control)target).Size = value;
             }
 
-            internal static void SetTabStop(object target, int value)
+            internal static void SetTabPosition(object target, int value)
             {
                 ((System.Windows.Forms.Control)target).TabIndex = value;
             }
@@ -534,27 +534,27 @@ namespace Activation
                 ((System.Windows.Forms.Control)target).TabStop = value;
             }
 
-            internal static void SetLocationOfUserLabel(object target, System.Drawing.Point value)
+            internal static void SetLocationOfProductIdLabel(object target, System.Drawing.Point value)
             {
                 ((System.Windows.Forms.Control)target).Location = value;
             }
 
-            internal static void SetNameOfUserLabel(object target, string value)
+            internal static void SetNameOfProductIdLabel(object target, string value)
             {
                 ((System.Windows.Forms.Control)target).Name = value;
             }
 
-            internal static void SetSizeOfUserLabel(object target, System.Drawing.Size value)
+            internal static void SetSizeOfProductIdLabel(object target, System.Drawing.Size value)
             {
                 ((System.Windows.Forms.Control)target).Size = value;
             }
 
-            internal static void SetTabIndexOfUserLabel(object target, int value)
+            internal static void SetTabIndexOfProductIdLabel(object target, int value)
             {
                 ((System.Windows.Forms.Control)target).TabIndex = value;
             }
 
-            internal static void SetTextOfUserLabel(object target, string value)
+            internal static void SetTextOfProductIdLabel(object target, string value)
             {
                 ((System.Windows.Forms.Control)target).Text = value;
             }
@@ -564,7 +564,7 @@ namespace Activation
                 ((System.Windows.Forms.Label)target).TextAlign = value;
             }
 
-            internal static void SetFontOf(object target, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType = "System.Windows.Forms.Control+ActiveXFontMarshaler")] System.Drawing.Font value)
+            internal static void SetFontOf(object target, System.Drawing.Font value)
             {
                 ((System.Windows.Forms.Control)target).Font = value;
             }
@@ -659,42 +659,42 @@ namespace Activation
                 ((System.Windows.Forms.Control.ControlCollection)collection).Add(control);
             }
 
-            internal static System.Windows.Forms.Control.ControlCollection GetControlsForPassword(object target)
+            internal static System.Windows.Forms.Control.ControlCollection GetControlsForSerialNo(object target)
             {
                 return ((System.Windows.Forms.Control)target).Controls;
             }
 
-            internal static void AddPasswordBox(object collection, System.Windows.Forms.Control control)
+            internal static void AddSerialNoBox(object collection, System.Windows.Forms.Control control)
             {
                 ((System.Windows.Forms.Control.ControlCollection)collection).Add(control);
             }
 
-            internal static System.Windows.Forms.Control.ControlCollection GetControlsForPasswordLabel(object target)
+            internal static System.Windows.Forms.Control.ControlCollection GetControlsForSerialNoLabel(object target)
             {
                 return ((System.Windows.Forms.Control)target).Controls;
             }
 
-            internal static void AddPasswordLabel(object collection, System.Windows.Forms.Control control)
+            internal static void AddSerialNoLabel(object collection, System.Windows.Forms.Control control)
             {
                 ((System.Windows.Forms.Control.ControlCollection)collection).Add(control);
             }
 
-            internal static System.Windows.Forms.Control.ControlCollection GetControlsForUserId(object target)
+            internal static System.Windows.Forms.Control.ControlCollection GetControlsForProductId(object target)
             {
                 return ((System.Windows.Forms.Control)target).Controls;
             }
 
-            internal static void AddUserIdBox(object collection, System.Windows.Forms.Control control)
+            internal static void AddProductIdBox(object collection, System.Windows.Forms.Control control)
             {
                 ((System.Windows.Forms.Control.ControlCollection)collection).Add(control);
             }
 
-            internal static System.Windows.Forms.Control.ControlCollection GetControlsForUserIdLabel(object target)
+            internal static System.Windows.Forms.Control.ControlCollection GetControlsForProductIdLabel(object target)
             {
                 return ((System.Windows.Forms.Control)target).Controls;
             }
 
-            internal static void AddUserIdLabel(object collection, System.Windows.Forms.Control control)
+            internal static void AddProductIdLabel(object collection, System.Windows.Forms.Control control)
             {
                 ((System.Windows.Forms.Control.ControlCollection)collection).Add(control);
             }

@@ -19,13 +19,13 @@ namespace Activation
 
         private Button okButton;
 
-        private TextBox passwordTextBox;
+        private TextBox serialNoTextBox;
 
-        private Label passwordLabel;
+        private Label serialNoLabel;
 
-        private TextBox userIdTextBox;
+        private TextBox productIdTextBox;
 
-        private Label userIdLabel;
+        private Label productIdLabel;
 
         private void CloseButton_Click(object sender, EventArgs e)
         {
@@ -39,14 +39,14 @@ namespace Activation
 
         private void OkButton_Click(object sender, EventArgs e)
         {
-            if (passwordTextBox.Text.Trim() == "")
+            if (serialNoTextBox.Text.Trim() == "")
             {
                 MessageBox.Show(TextLookup.IsLocaleMatched ? StringTable.DecodeTextAt15272Len32() : StringTable.DecodeTextAt15304Len54(), Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             }
             else
             {
-                TextLookup.ApiActivationHandle.APIProductID = userIdTextBox.Text.Trim();
-                TextLookup.ApiActivationHandle.APISerialNo = passwordTextBox.Text.Trim();
+                TextLookup.ApiActivationHandle.APIProductID = productIdTextBox.Text.Trim();
+                TextLookup.ApiActivationHandle.APISerialNo = serialNoTextBox.Text.Trim();
                 if (TextLookup.ApiActivationHandle.APIActivateRegister())
                 {
                     MessageBox.Show(TextLookup.IsLocaleMatched ? StringTable.DecodeTextAt15358Len36() : StringTable.DecodeTextAt15394Len52(), Text, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -61,13 +61,13 @@ namespace Activation
 
         private void Form_Load(object sender, EventArgs e)
         {
-            userIdTextBox.Text = AppStartup.ProductId;
+            productIdTextBox.Text = AppStartup.ProductId;
             if (!TextLookup.IsLocaleMatched)
             {
                 Text = StringTable.DecodeTextAt15446Len16();
                 titleLabel.Text = StringTable.DecodeTextAt15462Len76();
-                userIdLabel.Text = StringTable.DecodeTextAt14226Len24();
-                passwordLabel.Text = StringTable.DecodeTextAt9658Len24();
+                productIdLabel.Text = StringTable.DecodeTextAt14226Len24();
+                serialNoLabel.Text = StringTable.DecodeTextAt9658Len24();
                 helpButton.Text = StringTable.DecodeTextAt1448Len8();
                 closeButton.Text = StringTable.DecodeTextAt7010Len10();
             }
@@ -99,13 +99,13 @@ namespace Activation
             this.titleLabel.AutoSize = true;
             this.okButton = new Button();
             this.okButton.Click += new EventHandler(this.OkButton_Click);
-            this.passwordTextBox = new TextBox();
-            this.passwordLabel = new Label();
-            this.userIdTextBox = new TextBox();
-            this.userIdTextBox.BackColor = Color.FromArgb(224, 224, 224);
-            this.userIdTextBox.ReadOnly = true;
-            this.userIdTextBox.TabStop = false;
-            this.userIdLabel = new Label();
+            this.serialNoTextBox = new TextBox();
+            this.serialNoLabel = new Label();
+            this.productIdTextBox = new TextBox();
+            this.productIdTextBox.BackColor = Color.FromArgb(224, 224, 224);
+            this.productIdTextBox.ReadOnly = true;
+            this.productIdTextBox.TabStop = false;
+            this.productIdLabel = new Label();
             this.SuspendLayout();
             this.helpButton.Font = new Font(StringTable.DecodeTextAt1838Len8(), 9.75f);
             this.helpButton.Location = new Point(348, 49);
@@ -133,28 +133,28 @@ namespace Activation
             this.okButton.TabIndex = 5;
             this.okButton.Text = StringTable.DecodeTextAt720Len4();
             this.okButton.UseVisualStyleBackColor = true;
-            this.passwordTextBox.Location = new Point(118, 107);
-            this.passwordTextBox.MaxLength = 22;
-            this.passwordTextBox.Name = StringTable.DecodeTextAt11132Len16();
-            this.passwordTextBox.Size = new Size(190, 19);
-            this.passwordTextBox.TabIndex = 4;
-            this.passwordLabel.Location = new Point(14, 109);
-            this.passwordLabel.Name = StringTable.DecodeTextAt704Len12();
-            this.passwordLabel.Size = new Size(98, 15);
-            this.passwordLabel.TabIndex = 3;
-            this.passwordLabel.Text = StringTable.DecodeTextAt14272Len16();
-            this.passwordLabel.TextAlign = ContentAlignment.MiddleRight;
-            this.userIdTextBox.Location = new Point(118, 57);
-            this.userIdTextBox.MaxLength = 11;
-            this.userIdTextBox.Name = StringTable.DecodeTextAt10996Len16();
-            this.userIdTextBox.Size = new Size(124, 19);
-            this.userIdTextBox.TabIndex = 2;
-            this.userIdLabel.Location = new Point(12, 60);
-            this.userIdLabel.Name = StringTable.DecodeTextAt1416Len12();
-            this.userIdLabel.Size = new Size(100, 16);
-            this.userIdLabel.TabIndex = 1;
-            this.userIdLabel.Text = StringTable.DecodeTextAt13342Len16();
-            this.userIdLabel.TextAlign = ContentAlignment.MiddleRight;
+            this.serialNoTextBox.Location = new Point(118, 107);
+            this.serialNoTextBox.MaxLength = 22;
+            this.serialNoTextBox.Name = StringTable.DecodeTextAt11132Len16();
+            this.serialNoTextBox.Size = new Size(190, 19);
+            this.serialNoTextBox.TabIndex = 4;
+            this.serialNoLabel.Location = new Point(14, 109);
+            this.serialNoLabel.Name = StringTable.DecodeTextAt704Len12();
+            this.serialNoLabel.Size = new Size(98, 15);
+            this.serialNoLabel.TabIndex = 3;
+            this.serialNoLabel.Text = StringTable.DecodeTextAt14272Len16();
+            this.serialNoLabel.TextAlign = ContentAlignment.MiddleRight;
+            this.productIdTextBox.Location = new Point(118, 57);
+            this.productIdTextBox.MaxLength = 11;
+            this.productIdTextBox.Name = StringTable.DecodeTextAt10996Len16();
+            this.productIdTextBox.Size = new Size(124, 19);
+            this.productIdTextBox.TabIndex = 2;
+            this.productIdLabel.Location = new Point(12, 60);
+            this.productIdLabel.Name = StringTable.DecodeTextAt1416Len12();
+            this.productIdLabel.Size = new Size(100, 16);
+            this.productIdLabel.TabIndex = 1;
+            this.productIdLabel.Text = StringTable.DecodeTextAt13342Len16();
+            this.productIdLabel.TextAlign = ContentAlignment.MiddleRight;
             base.AutoScaleDimensions = new SizeF(6f, 12f);
             base.AutoScaleMode = AutoScaleMode.Font;
             base.ClientSize = new Size(472, 224);
@@ -162,10 +162,10 @@ namespace Activation
             base.Controls.Add(this.closeButton);
             base.Controls.Add(this.titleLabel);
             base.Controls.Add(this.okButton);
-            base.Controls.Add(this.passwordTextBox);
-            base.Controls.Add(this.passwordLabel);
-            base.Controls.Add(this.userIdTextBox);
-            base.Controls.Add(this.userIdLabel);
+            base.Controls.Add(this.serialNoTextBox);
+            base.Controls.Add(this.serialNoLabel);
+            base.Controls.Add(this.productIdTextBox);
+            base.Controls.Add(this.productIdLabel);
             base.FormBorderStyle = FormBorderStyle.FixedDialog;
             base.MaximizeBox = false;
             base.MinimizeBox = false;

@@ -18,13 +18,13 @@ namespace Activation.Tests
 				main => Ui.Click(main, "buttonActivate"),
 				login =>
 				{
-					Assert.Equal(productId, Ui.Text(login, "userIdTextBox"));
+					Assert.Equal(productId, Ui.Text(login, "productIdTextBox"));
 					Ui.Click(login, "okButton");
 				},
 				box => { empty = Ui.MessageText(box); box.Close(); },
 				login =>
 				{
-					Ui.Get<TextBox>(login, "passwordTextBox").Text = "1234567890123456789012";
+					Ui.Get<TextBox>(login, "serialNoTextBox").Text = "1234567890123456789012";
 					Ui.Click(login, "okButton");
 				},
 				box => { refusal = Ui.MessageText(box); box.Close(); },
@@ -51,8 +51,8 @@ namespace Activation.Tests
 					main => Ui.Click(main, "buttonDeregister"),
 					login =>
 					{
-						Assert.Equal(productId, Ui.Text(login, "userIdTextBox"));
-						Assert.Equal("1234567890123456789012", Ui.Text(login, "passwordTextBox"));
+						Assert.Equal(productId, Ui.Text(login, "productIdTextBox"));
+						Assert.Equal("1234567890123456789012", Ui.Text(login, "serialNoTextBox"));
 						Ui.Click(login, "okButton");
 					},
 					box => { refusal = Ui.MessageText(box); box.Close(); },
