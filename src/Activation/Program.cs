@@ -21,7 +21,7 @@ namespace Activation
 		[STAThread]
 		static int Main(string[] args) 
 		 {
-		  WindowHandle owner = null;  //HWND value of main form window
+		  WindowHandle owner = null;  //HWND value of the owner window
 
       if (args.Length < 1)
       {
@@ -89,69 +89,69 @@ namespace Activation
     /// </summary>
     public static AppOptions LoadRegistrySettings()
     {
-      AppOptions tmp1 = new AppOptions();
-      RegistryKey key1 = Registry.LocalMachine.OpenSubKey(
+      AppOptions options = new AppOptions();
+      RegistryKey key = Registry.LocalMachine.OpenSubKey(
         RegistryKeyPath, false);
       try 
       { 
-        if (key1 == null) return tmp1;
-        tmp1.IsEnabled = Convert.ToBoolean(key1.GetValue(
+        if (key == null) return options;
+        options.IsEnabled = Convert.ToBoolean(key.GetValue(
             StringTable.DecodeTextAt7952Len14(), false));
-        tmp1.HostName = key1.GetValue(
+        options.HostName = key.GetValue(
             StringTable.DecodeTextAt1470Len14(), string.Empty
             ).ToString();
-        tmp1.PortNumber = Convert.ToUInt16(key1.GetValue(
+        options.PortNumber = Convert.ToUInt16(key.GetValue(
             StringTable.DecodeTextAt6020Len8(), 0
             ));
-        byte[] tmp2 = (byte[])key1.GetValue(
+        byte[] bytes = (byte[])key.GetValue(
             StringTable.DecodeTextAt2504Len16(), null);
-        if (tmp2 != null)
+        if (bytes != null)
         {
-          tmp1.UserName = FromRegistryBytes(tmp2);
+          options.UserName = FromRegistryBytes(bytes);
         }
-        tmp2 = (byte[])key1.GetValue(
+        bytes = (byte[])key.GetValue(
             StringTable.DecodeTextAt3134Len16(), null);
-        if (tmp2 != null)
+        if (bytes != null)
         {
-          tmp1.Password = FromRegistryBytes(tmp2);
+          options.Password = FromRegistryBytes(bytes);
         }
-        ApplyOptions(tmp1);
+        ApplyOptions(options);
       }
       finally 
       {
-        if (key1 != null) ((IDisposable)key1).Dispose();
+        if (key != null) key.Dispose();
       }
-      return tmp1;
-    } //End of LoadRegistryData
+      return options;
+    } //End of LoadRegistrySettings
 
     /// <summary>
     /// Registry情報を保存する
     /// </summary>
     public static void SaveRegistrySettings(AppOptions options)
     {
-      RegistryKey key1 = Registry.LocalMachine.CreateSubKey(RegistryKeyPath);
+      RegistryKey key = Registry.LocalMachine.CreateSubKey(RegistryKeyPath);
       try
       {
-        int i1 = Convert.ToInt32(options.IsEnabled);
-        key1.SetValue(
-          StringTable.DecodeTextAt7952Len14(), i1, RegistryValueKind.DWord);
-        key1.SetValue(
+        int enabled = Convert.ToInt32(options.IsEnabled);
+        key.SetValue(
+          StringTable.DecodeTextAt7952Len14(), enabled, RegistryValueKind.DWord);
+        key.SetValue(
           StringTable.DecodeTextAt1470Len14(), options.HostName, RegistryValueKind.String);
-        key1.SetValue(
+        key.SetValue(
           StringTable.DecodeTextAt6020Len8(), options.PortNumber, RegistryValueKind.DWord);
-        byte[] tmp1 = ToRegistryBytes(options.UserName);
-        key1.SetValue(
-          StringTable.DecodeTextAt2504Len16(), tmp1, RegistryValueKind.Binary);
-        tmp1 = ToRegistryBytes(options.Password);
-        key1.SetValue(
-          StringTable.DecodeTextAt3134Len16(), tmp1, RegistryValueKind.Binary);
+        byte[] bytes = ToRegistryBytes(options.UserName);
+        key.SetValue(
+          StringTable.DecodeTextAt2504Len16(), bytes, RegistryValueKind.Binary);
+        bytes = ToRegistryBytes(options.Password);
+        key.SetValue(
+          StringTable.DecodeTextAt3134Len16(), bytes, RegistryValueKind.Binary);
       }
       finally 
       {
-        if (key1 != null) ((IDisposable)key1).Dispose();
+        if (key != null) key.Dispose();
       }
       ApplyOptions(options);
-    } //End of SaveRegistoryData
-	} //End of Program
+    } //End of SaveRegistrySettings
+	} //End of AppStartup
 
 }

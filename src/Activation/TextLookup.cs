@@ -12,11 +12,11 @@ namespace Activation
 
 		public static bool IsLocaleMatched = CultureInfo.CurrentCulture.Name == (string)StringTable.DecodeTextAt3184Len10();
 
-		public static string GetText(int a)
+		public static string GetText(int code)
 		{
 			if (!IsLocaleMatched)
 			{
-				switch (a)
+				switch (code)
 				{
 					case 0:
 						return "";
@@ -158,7 +158,7 @@ namespace Activation
 						return "";
 				}
 			}
-			switch (a)
+			switch (code)
 			{
 				case 0:
 					return "";
