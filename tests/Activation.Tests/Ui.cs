@@ -33,7 +33,7 @@ namespace Activation.Tests
 
 		public static int Run(string[] args, params Action<Form>[] steps)
 		{
-			Form shown = null;
+			Form shown = null, lastTop = null;
 			int next = 0;
 			DateTime deadline = DateTime.Now.AddSeconds(30);
 			string stuck = null;
@@ -46,11 +46,14 @@ namespace Activation.Tests
 					.Where(f => f != null && f.Visible).Distinct().ToArray();
 				if (DateTime.Now > deadline || failure != null)
 				{
-					stuck = string.Join(" / ", open.Select(f => f.Text + ": " + MessageText(f)));
-					foreach (Form f in open.Reverse()) f.Close();
+					stuck = stuck ?? string.Join(" / ", open.Select(f => f.Text + ": " + MessageText(f)));
+					// One window a tick, the top one first: a window closed under a modal loop would leave that loop running.
+					if (open.Length > 0) open.Last().Close();
 					return;
 				}
-				Form top = open.LastOrDefault();
+				// The closing pass of a dialog shows the window under it for a moment: a window gets its step after two ticks on top.
+				Form top = lastTop == open.LastOrDefault() ? lastTop : null;
+				lastTop = open.LastOrDefault();
 				if (top == null || top == shown || next == steps.Length) return;
 				shown = top;
 				Action<Form> step = steps[next++];
