@@ -52,9 +52,10 @@ namespace Activation.Tests
 					return;
 				}
 				// The closing pass of a dialog shows the window under it for a moment: a window gets its step after two ticks on top.
-				Form top = lastTop == open.LastOrDefault() ? lastTop : null;
-				lastTop = open.LastOrDefault();
-				if (top == null || top == shown || next == steps.Length) return;
+				Form top = open.LastOrDefault();
+				bool settled = top == lastTop;
+				lastTop = top;
+				if (top == null || !settled || top == shown || next == steps.Length) return;
 				shown = top;
 				Action<Form> step = steps[next++];
 				top.BeginInvoke((Action)(() =>
